@@ -1,0 +1,5 @@
+using Volo.Abp.Modularity;
+
+namespace IxvoLio.PlatformService;
+
+public class PlatformServiceApplicationContractsModule : AbpModule;
