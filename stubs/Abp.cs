@@ -4,20 +4,16 @@ using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp.Modularity;
 
 namespace IxvoLio.Abp.Account { public class AbpAccountHttpApiClientModule : AbpModule; }
-
 namespace Volo.Abp.PermissionManagement { public class AbpPermissionManagementHttpApiClientModule : AbpModule; }
-
 namespace Volo.Abp.FeatureManagement { public class AbpFeatureManagementHttpApiClientModule : AbpModule; }
-
 namespace Volo.Abp.TenantManagement { public class AbpTenantManagementHttpApiClientModule : AbpModule; }
-
 namespace Volo.Abp.SettingManagement { public class AbpSettingManagementHttpApiClientModule : AbpModule; }
 
 namespace Volo.Abp.Http.Client
 {
     public static class ServiceCollectionHttpClientProxyExtensions
     {
-        public static IServiceCollection AddHttpClientProxies(this IServiceCollection services, Assembly assembly, string remoteServiceName)
+        public static void AddHttpClientProxies(this IServiceCollection services, Assembly assembly, string remoteServiceName)
             => services.AddKeyedSingleton(assembly, remoteServiceName);
     }
 }
