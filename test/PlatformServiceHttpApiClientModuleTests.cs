@@ -13,6 +13,7 @@ public class PlatformServiceHttpApiClientModuleTests
     {
         using var app = AbpApplicationFactory.Create<PlatformServiceHttpApiClientModule>();
         app.Initialize();
+        Assert.HasCount(7, app.Modules);
         var assembly = typeof(PlatformServiceHttpApiClientModule).Assembly;
         Assert.AreEqual("PlatformService", app.ServiceProvider.GetRequiredKeyedService<string>(assembly));
         Assert.Contains(assembly, app.ServiceProvider.GetRequiredService<IOptions<AbpVirtualFileSystemOptions>>().Value.FileSets);
